@@ -1,0 +1,18 @@
+using LiczbyZespolone;
+using System;
+
+namespace TestZespolone
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Zespolona a = new Zespolona(10, 12);
+            Zespolona b = a + (-2.0);
+            Console.WriteLine("{0} {1}", b.Re, b.Im);
+            double d = 20;
+            Zespolona one = d + 30;
+            Console.ReadKey();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using ObiektyAstronomiczne;
+using System;
+
+namespace TetsObiektyAstronomiczne
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Gwiazda s = new Gwiazda("Słońce", 1.9889E30, "Nasz gwiazda ...", Gwiazda.KlasyGwiazd.G, 2);
+            Console.WriteLine(s.ZwrocInformacje());
+            Console.WriteLine(((CialoNiebieskie)s).ZwrocInformacjeSzczegolowa());
+
+            Planeta z = new Planeta("Ziemia", 5.9736E24, "Nasza planeta ...", 365.25696F, 24.0F);
+            Console.WriteLine(z.ZwrocInformacje());
+            Console.WriteLine(z.ZwrocInformacjeSzczegolowa());
+            try
+            {
+                Gwiazda g = new Gwiazda("Dla testu", 2.0E30, "Stworzona do testu", Gwiazda.KlasyGwiazd.B, 12);
+            }
+            catch (Gwiazda.ZlaPodklasaGwiazdyException exc)
+            {
+                Console.WriteLine("Uwaga wyjątek: {0}", exc.Message);
+            }
+            Console.ReadKey();
+        }
+    }
+}
