@@ -1,4 +1,5 @@
 using System;
+using LiczbyZespolone;
 using ObiektyAstronomiczne;
 using RozszerzenieTypuDouble;
 using Sortowanie;
@@ -35,6 +36,18 @@ namespace Testy
         {
             Assert.Equal(100.0, 10.0.PotegaCalkowita(2));
             Assert.Equal(0.01, 10.0.PotegaCalkowita(-2));
+        }
+
+        [Fact]
+        public void DodanieLiczbyRzeczywistejDoZespolonej()
+        {
+            Zespolona b = new Zespolona(10, 12) + (-2.0);
+            Assert.Equal(8.0, b.Re);
+            Assert.Equal(12.0, b.Im);
+            double d = 20;
+            Zespolona one = d + 30;
+            Assert.Equal(50.0, one.Re);
+            Assert.Equal(0.0, one.Im);
         }
 
         [Fact]
