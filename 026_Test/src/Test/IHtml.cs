@@ -1,0 +1,7 @@
+namespace DoHtmla
+{
+    public interface IHtml
+    {
+        string DoHtmla();
+    }
+}
