@@ -73,6 +73,21 @@ namespace Testy
         }
 
         [Fact]
+        public void DodanieSamochoduPomijaBlednaCeneIRok()
+        {
+            Type program = Type.GetType("Komis.Program, Komis");
+            List<Samochod> samochody = new List<Samochod>();
+            program.GetField("samochody", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, samochody);
+            program.GetField("wlasciciele", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new List<Osoba>());
+            TestyKonsoli.Konsola("Astra\nOpel\nabc\n9000\n\n11000\n2005r\n2005\nJan\nKowalski\n111\n");
+            program.GetMethod("DodajSamochod", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Assert.Equal(9000m, samochody[0].CenaZakupu);
+            Assert.Equal(11000m, samochody[0].CenaSprzedazy);
+            Assert.Equal(2005, samochody[0].RokProdukcji);
+            Assert.Equal("Kowalski", samochody[0].PoprzedniWlasciciel.Nazwisko);
+        }
+
+        [Fact]
         public void EksportDoXmlZawieraSamochodyIWlascicieli()
         {
             List<Osoba> wlasciciele;

@@ -27,11 +27,14 @@ namespace Komis
             Console.Write("Podaj producenta samochodu: ");
             string producent = Console.ReadLine();
             Console.Write("Podaj cenę zakupu: ");
-            decimal cenaZakupu = decimal.Parse(Console.ReadLine());
+            decimal cenaZakupu;
+            while (!decimal.TryParse(Console.ReadLine(), out cenaZakupu)) ;
             Console.Write("Podaj ceną sprzedaży: ");
-            decimal cenaSprzedazy = decimal.Parse(Console.ReadLine());
+            decimal cenaSprzedazy;
+            while (!decimal.TryParse(Console.ReadLine(), out cenaSprzedazy)) ;
             Console.Write("Podaj rok produkcji: ");
-            int rokProdukcji = int.Parse(Console.ReadLine());
+            int rokProdukcji;
+            while (!int.TryParse(Console.ReadLine(), out rokProdukcji)) ;
 
             Console.Write("Podaj imię właściciela: ");
             string imie = Console.ReadLine();
