@@ -15,19 +15,19 @@ namespace Testy
             lista.DodajDoOgona("b");
             lista.DodajDoGlowy("a");
             lista.DodajDoOgona("c");
-            Assert.Equal(new[] { "a", "b", "c" }, lista.ZamienNaTablce());
+            Assert.Equal(new[] { "a", "b", "c" }, lista.ZamienNaTablice());
             Assert.Equal("a", lista.UsunZPoczatku());
             Assert.Equal("b", lista.UsunZPoczatku());
             lista.DodajDoOgona("d");
-            Assert.Equal(new[] { "c", "d" }, lista.ZamienNaTablce());
+            Assert.Equal(new[] { "c", "d" }, lista.ZamienNaTablice());
             Assert.Equal("c", lista.UsunZPoczatku());
             Assert.Equal("d", lista.UsunZPoczatku());
             Assert.True(lista.czyPusta());
-            Assert.Empty(lista.ZamienNaTablce());
+            Assert.Empty(lista.ZamienNaTablice());
             Exception wyjatek = Assert.Throws<Exception>(() => lista.UsunZPoczatku());
             Assert.Equal("Nie można usunąć węzła z pustej listy", wyjatek.Message);
             lista.DodajDoGlowy("e");
-            Assert.Equal(new[] { "e" }, lista.ZamienNaTablce());
+            Assert.Equal(new[] { "e" }, lista.ZamienNaTablice());
         }
 
         [Fact]

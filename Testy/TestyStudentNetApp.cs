@@ -18,7 +18,7 @@ namespace Testy
                     plik.Write(41);
                 StringWriter wyjscie = TestyKonsoli.Konsola("Nowak\nAnna\nKowalski\nJan\n");
                 Student student = StudentDlaKonsoli.UtworzStudenta();
-                student.WypiszWszystkieIformacje();
+                student.WypiszWszystkieInformacje();
                 Assert.Contains("Pan(i) Anna Nowak numer indeksu 42", wyjscie.ToString());
                 using (BinaryReader plik = new BinaryReader(File.Open("numer.dat", FileMode.Open)))
                     Assert.Equal(42, plik.ReadInt32());

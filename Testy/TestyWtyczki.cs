@@ -10,7 +10,7 @@ namespace Testy
         [Fact]
         public void WtyczkaMnozyIPodajeAutora()
         {
-            IMojPlugin wtyczka = new WtyczkaMonozenie();
+            IMojPlugin wtyczka = new WtyczkaMnozenie();
             Assert.Equal("Monoży dwie liczby", wtyczka.Menu);
             Assert.Equal(12.0, wtyczka.RobCos(3, 4));
             MojAtrybutAttribute atrybut = wtyczka.GetType().GetCustomAttribute<MojAtrybutAttribute>();

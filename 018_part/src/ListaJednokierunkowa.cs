@@ -72,7 +72,7 @@ namespace Listy
       }
     }
 
-    public T[] ZamienNaTablce()
+    public T[] ZamienNaTablice()
     {
       // tworzymy tablicę o odpowiedniej długości
       T[] tablicaNapisow = new T[LiczbaElementow];

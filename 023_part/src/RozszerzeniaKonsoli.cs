@@ -9,9 +9,9 @@ private StreamWriter sw;
 
 protected bool disposed = false;
 
-public RozszerzonaKonsola(string scizka)
+public RozszerzonaKonsola(string sciezka)
 {
-sw = new StreamWriter(scizka);
+sw = new StreamWriter(sciezka);
 }
 
 public void WriteLine(string s)

@@ -14,7 +14,7 @@ namespace PrzykladListy
             lista.DodajDoOgona("trzeci");
             lista.DodajDoOgona("czwarty");
             Console.WriteLine("Usunięty z początku: {0}", lista.UsunZPoczatku());
-            Console.WriteLine("Lista: {0}", string.Join(", ", lista.ZamienNaTablce()));
+            Console.WriteLine("Lista: {0}", string.Join(", ", lista.ZamienNaTablice()));
             Console.WriteLine("Czy pusta: {0}", lista.czyPusta());
 
             ListaJednokierunkowa1<int> lista1 = new ListaJednokierunkowa1<int>();

@@ -8,9 +8,9 @@ namespace StudentNetApp
         static void Main(string[] args)
         {
             Student student = StudentDlaKonsoli.UtworzStudenta();
-            student.WypiszWszystkieIformacje();
+            student.WypiszWszystkieInformacje();
             student.ZmienDaneStudenta();
-            student.WypiszWszystkieIformacje();
+            student.WypiszWszystkieInformacje();
             Console.ReadKey();
         }
     }

@@ -31,7 +31,7 @@ namespace Studenci
             s.ZmienImie();
         }
 
-        public static void WypiszWszystkieIformacje(this Student s)
+        public static void WypiszWszystkieInformacje(this Student s)
         {
             Console.WriteLine("Pan(i) {0} {1} numer indeksu {2}", s.Imie, s.Nazwisko, s.NumerIndeksu);
         }

@@ -8,7 +8,7 @@ namespace Test
 {
     class Program
     {
-        private static void UtworzDokumnetHtml(Object[] tab)
+        private static void UtworzDokumentHtml(Object[] tab)
         {
             StreamWriter Plik = null;
             try
@@ -56,7 +56,7 @@ namespace Test
             Samochod Samochod = new Samochod() { Producent = "Opel", Marka = "Astra" };
 
             Object[] tab = new Object[] {Osoba, Student, Samochod};
-            UtworzDokumnetHtml(tab);
+            UtworzDokumentHtml(tab);
             Console.WriteLine("Dokument html został utworzony.");
             Console.ReadKey();
         }

@@ -1,7 +1,7 @@
 using ObiektyAstronomiczne;
 using System;
 
-namespace TetsObiektyAstronomiczne
+namespace TestObiektyAstronomiczne
 {
     class Program
     {

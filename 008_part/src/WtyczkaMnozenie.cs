@@ -3,7 +3,7 @@ using PluginInterfejs;
 namespace Wtyczki2
 {
     [MojAtrybut("Anna Nowak", "Wtyczka umożliwia mnożenie dwóch liczb rzeczywistych")]
-    public class WtyczkaMonozenie : IMojPlugin
+    public class WtyczkaMnozenie : IMojPlugin
     {
         public string Menu
         {
