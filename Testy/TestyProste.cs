@@ -12,12 +12,12 @@ namespace Testy
     public class TestyProste
     {
         [Fact]
-        public void SortowaniePrzezWstawianieUkladaNapisyILiczby()
+        public void SortowaniePrzezWybieranieUkladaNapisyILiczby()
         {
             string[] zwierzeta = { "lew", "antylopa", "żyrafa", "wilk", "tygrys" };
             int[] tablica = { 5, 45, 21, 3, 23, 34, 66, 55 };
-            MetodySortujace.SortowaniePrzezWstawianie(zwierzeta);
-            MetodySortujace.SortowaniePrzezWstawianie(tablica);
+            MetodySortujace.SortowaniePrzezWybieranie(zwierzeta);
+            MetodySortujace.SortowaniePrzezWybieranie(tablica);
             Assert.Equal(new[] { "antylopa", "lew", "tygrys", "wilk", "żyrafa" }, zwierzeta);
             Assert.Equal(new[] { 3, 5, 21, 23, 34, 45, 55, 66 }, tablica);
         }

@@ -3,7 +3,7 @@ using System;
 namespace Sortowanie
 {
     public static class MetodySortujace {
-        public static void SortowaniePrzezWstawianie<T>(T[] tab) where T : IComparable<T>
+        public static void SortowaniePrzezWybieranie<T>(T[] tab) where T : IComparable<T>
         {
             for (int i = 0; i< tab.Length; i++)
             {

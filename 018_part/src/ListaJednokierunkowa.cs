@@ -36,14 +36,13 @@ namespace Listy
       if (glowa == null)
         throw (new Exception("Nie można usunąć węzła z pustej listy"));
 
-      T napis
-    = glowa.dane;
+      T wartosc = glowa.dane;
       if (glowa == ogon)
         glowa = ogon = null;
       else
         glowa = glowa.nastepny;
 
-      return napis;
+      return wartosc;
     }
 
     private class Wezel
@@ -75,17 +74,17 @@ namespace Listy
     public T[] ZamienNaTablice()
     {
       // tworzymy tablicę o odpowiedniej długości
-      T[] tablicaNapisow = new T[LiczbaElementow];
+      T[] tablica = new T[LiczbaElementow];
       Wezel p = glowa;
       int licznik = 0;
       // teraz kopiujemy elementy po kolei
       for (; p != null; p = p.nastepny)
       {
-        tablicaNapisow[licznik] = p.dane;
+        tablica[licznik] = p.dane;
         licznik++;
       }
 
-      return tablicaNapisow;
+      return tablica;
     }
   }
 }

@@ -30,7 +30,7 @@ namespace Studenci
             get
             {
                 for (int i = 0; i < listaStudentow.Length; i++)
-                    if (nrIndeksu == listaStudentow[i].NumerIndeksu2)
+                    if (nrIndeksu == listaStudentow[i].NumerIndeksuTekst)
                         return listaStudentow[i];
 
                 return null;
@@ -39,7 +39,7 @@ namespace Studenci
             set
             {
                 for (int i = 0; i < listaStudentow.Length; i++)
-                    if (nrIndeksu == listaStudentow[i].NumerIndeksu2)
+                    if (nrIndeksu == listaStudentow[i].NumerIndeksuTekst)
                     {
                         listaStudentow[i] = value;
                         return;
@@ -70,7 +70,7 @@ namespace Studenci
             }
         }
 
-        public string NumerIndeksu2
+        public string NumerIndeksuTekst
         {
             get
             {

@@ -11,7 +11,7 @@ namespace TestZespolone
             Zespolona b = a + (-2.0);
             Console.WriteLine("{0} {1}", b.Re, b.Im);
             double d = 20;
-            Zespolona one = d + 30;
+            Zespolona c = d + 30;
             Console.ReadKey();
         }
     }

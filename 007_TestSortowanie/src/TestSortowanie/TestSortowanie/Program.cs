@@ -18,8 +18,8 @@ namespace TestSortowanie
             string[] zwierzeta = { "lew", "antylopa", "żyrafa", "wilk", "tygrys" };
             int[] tablica = { 5, 45, 21, 3, 23, 34, 66, 55 };
 
-            MetodySortujace.SortowaniePrzezWstawianie(zwierzeta);
-            MetodySortujace.SortowaniePrzezWstawianie(tablica);
+            MetodySortujace.SortowaniePrzezWybieranie(zwierzeta);
+            MetodySortujace.SortowaniePrzezWybieranie(tablica);
 
             Wypisz(zwierzeta);
             Wypisz(tablica);
