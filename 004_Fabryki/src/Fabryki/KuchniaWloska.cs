@@ -1,6 +1,6 @@
 namespace Fabryki
 {
-    // KONKRETNA FABRYKA 2: Włoska — wszystkie dania „włoskie"
+    // KONKRETNA FABRYKA: Włoska — wszystkie dania „włoskie"
     public class KuchniaWloska : IKuchnia
     {
         public Produkty.SniadanieBase PrzygotujSniadanie()

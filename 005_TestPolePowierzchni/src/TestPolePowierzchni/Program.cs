@@ -6,8 +6,7 @@ namespace TestPolePowierzchni
     {
         static void Main(string[] args)
         {
-            PolePowierzchni.PolePowierzchni K;
-            K = default(PolePowierzchni.PolePowierzchni);
+            PolePowierzchni.PolePowierzchni K = default(PolePowierzchni.PolePowierzchni);
             K.Ar = 400.0;
             Console.WriteLine("Kargul posiada pole o powierzchni {0} ha.", K.Hektar);
             Console.ReadKey();

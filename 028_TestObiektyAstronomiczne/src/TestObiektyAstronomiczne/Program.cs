@@ -7,11 +7,11 @@ namespace TestObiektyAstronomiczne
     {
         static void Main(string[] args)
         {
-            Gwiazda s = new Gwiazda("Słońce", 1.9889E30, "Nasz gwiazda ...", Gwiazda.KlasyGwiazd.G, 2);
+            Gwiazda s = new Gwiazda("Słońce", Gwiazda.MASASLONCA, "Nasz gwiazda ...", Gwiazda.KlasyGwiazd.G, 2);
             Console.WriteLine(s.ZwrocInformacje());
-            Console.WriteLine(((CialoNiebieskie)s).ZwrocInformacjeSzczegolowa());
+            Console.WriteLine(s.ZwrocInformacjeSzczegolowa());
 
-            Planeta z = new Planeta("Ziemia", 5.9736E24, "Nasza planeta ...", 365.25696F, 24.0F);
+            Planeta z = new Planeta("Ziemia", Planeta.MASAZIEMI, "Nasza planeta ...", 365.25696F, 24.0F);
             Console.WriteLine(z.ZwrocInformacje());
             Console.WriteLine(z.ZwrocInformacjeSzczegolowa());
             try

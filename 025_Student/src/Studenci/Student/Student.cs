@@ -4,7 +4,7 @@ namespace Studenci
 {
     public class Student
     {
-        // 1. zadanie - numer na indeks
+        // numer na indeks
         private const string NAZWAPLIKU = "numer.dat";
         private readonly int numerIndeksu;
         private static int ostatniNumerIndeksu;
